@@ -770,6 +770,7 @@ namespace WindowsFormsApplication1
             this.rtbxDownLock.TabIndex = 19;
             this.rtbxDownLock.Text = "";
             this.rtbxDownLock.TextChanged += new System.EventHandler(this.rtbxDownLock_TextChanged);
+            this.rtbxDownLock.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.downLockPriceInputCheck);
             // 
             // label9
             // 
@@ -790,6 +791,7 @@ namespace WindowsFormsApplication1
             this.rtbxUplock.TabIndex = 16;
             this.rtbxUplock.Text = "";
             this.rtbxUplock.TextChanged += new System.EventHandler(this.rtbxUplock_TextChanged);
+            this.rtbxUplock.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.upLockPriceInputCheck);
             // 
             // label10
             // 
@@ -979,6 +981,7 @@ namespace WindowsFormsApplication1
             this.rtbxPriceOut.TabIndex = 22;
             this.rtbxPriceOut.Text = "";
             this.rtbxPriceOut.TextChanged += new System.EventHandler(this.rtbxPriceOut_TextChanged);
+            this.rtbxPriceOut.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.sellPriceInputCheck);
             // 
             // groupBox1
             // 
@@ -1021,6 +1024,7 @@ namespace WindowsFormsApplication1
             this.rtbxPriceIn.TabIndex = 20;
             this.rtbxPriceIn.Text = "";
             this.rtbxPriceIn.TextChanged += new System.EventHandler(this.rtbxPriceIn_TextChanged);
+            this.rtbxPriceIn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.rtbxKPressed);
             // 
             // rtbxDealQuIn
             // 
@@ -1032,6 +1036,7 @@ namespace WindowsFormsApplication1
             this.rtbxDealQuIn.TabIndex = 21;
             this.rtbxDealQuIn.Text = "";
             this.rtbxDealQuIn.TextChanged += new System.EventHandler(this.rtbxDealQuIn_TextChanged);
+            this.rtbxDealQuIn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxDealQuCheck);
             // 
             // tabPage2
             // 
@@ -1360,7 +1365,7 @@ namespace WindowsFormsApplication1
             // mainForn
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1083, 570);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.pictureBox2);
