@@ -435,8 +435,7 @@ namespace WindowsFormsApplication1
         private void decodeStockData(string DataInString)
         {
             // The reply is split on commas, and each index below is read as a fixed field
-            // position. The divisors are applied as written: field 8 by 10000 and the order book
-            // sizes by 100.
+            // position.
             string[] listName = DataInString.Split(',');
 
             OpenPrice = Convert.ToDouble(listName[1]);
@@ -450,8 +449,8 @@ namespace WindowsFormsApplication1
             labSt5.Text = "今日最低:" + listName[5];
             labSt6.Text = "竞买:" + listName[6]+ "元";
             labSt7.Text = "竞卖:" + listName[7]+ "元";
-            labSt8.Text = "成交数量:" + (Convert.ToDouble(listName[8]) / 10000).ToString("F2") + "手";
-            labSt9.Text = "成交金额:" + (Convert.ToDouble(listName[9]) / 100).ToString("F2") + "万元";
+            labSt8.Text = "成交数量:" + (Convert.ToDouble(listName[8]) / 100).ToString("F2") + "手";
+            labSt9.Text = "成交金额:" + (Convert.ToDouble(listName[9]) / 10000).ToString("F2") + "万元";
             labSt10.Text = (Convert.ToDouble(listName[10]) / 100).ToString("F2") + "手";
             labSt11.Text = "买一:" + listName[11];
             labSt12.Text = (Convert.ToDouble(listName[12]) / 100).ToString("F2") + "手";
