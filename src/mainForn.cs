@@ -28,7 +28,7 @@ namespace WindowsFormsApplication1
         int finalHolding;       // 最终持股数量
         int cutHolding;         // 减仓数量
         double cutPrice;        // 减仓价格
-        double OpenPrice;        //开盘价格
+        double lastClosePrice;   //昨日收盘价格
         /***************************************************/
         public mainForn()
         {
@@ -78,11 +78,11 @@ namespace WindowsFormsApplication1
             if (rtbxStockCode.Text.Length == 6)
             {
                 rtbxEarnForNow.Text = ((priceNow - priceIn) * dealQuI).ToString("F2");
-                // The limits are 10% above and below the quote's opening price, with no rounding.
-                // An open of 10 gives 11 and 9. Writing these boxes raises their TextChanged
+                // The limits are 10% above and below the quote's previous close, with no rounding.
+                // A previous close of 10 gives 11 and 9. Writing these boxes raises their TextChanged
                 // handlers, which parse the text back into upLockPrice and downLockPrice.
-                rtbxUplock.Text = (OpenPrice * 1.1).ToString();
-                rtbxDownLock.Text = (OpenPrice * 0.9).ToString();
+                rtbxUplock.Text = (lastClosePrice * 1.1).ToString();
+                rtbxDownLock.Text = (lastClosePrice * 0.9).ToString();
             }
             else
                 rtbxEarnForNow.Text = "代码不完整";
@@ -316,7 +316,19 @@ namespace WindowsFormsApplication1
             /*http://hq.sinajs.cn/list=sz000010*/
             string downLoadUrlC = "http://hq.sinajs.cn/list=" + stockCode;
             string downLoadUrl = downLoadUrlC;
-            string datastream = wbClint.DownloadString(downLoadUrl);
+            string datastream = "";
+            try
+            {
+                datastream = wbClint.DownloadString(downLoadUrl);
+            }
+            catch (WebException ex)
+            {
+                // Shown as the chart download shows its error, with the one-second timer paused.
+                timer2.Enabled = false;
+                MessageBox.Show(ex.Message, "Error");
+                timer2.Enabled = true;
+                return datastream;
+            }
             // A reply of 100 characters or fewer is treated as a code with no data, and nothing is
             // decoded.
             if (datastream.Length > 100)
@@ -325,7 +337,9 @@ namespace WindowsFormsApplication1
             }
             else
             {
+                timer2.Enabled = false;
                 MessageBox.Show("未找该代码的股票");
+                timer2.Enabled = true;
             }
             return datastream;
         }
@@ -438,10 +452,10 @@ namespace WindowsFormsApplication1
             // position.
             string[] listName = DataInString.Split(',');
 
-            OpenPrice = Convert.ToDouble(listName[1]);
+            lastClosePrice = Convert.ToDouble(listName[2]);
             priceNow = Convert.ToDouble(listName[3]);
-            // The display name is taken from a fixed offset within the first field.
-            labSt0.Text = listName[0].Substring(21,4);
+            // The display name is taken from a fixed offset within the first field, at most 4 characters.
+            labSt0.Text = listName[0].Substring(21, Math.Min(4, listName[0].Length - 21));
             labSt1.Text = "今日开盘:" + listName[1];
             labSt2.Text = "昨日收盘:" + listName[2];
             labSt3.Text = "当前价格:" + listName[3];

@@ -38,8 +38,9 @@ static class FormDriver
         return args.Handled;
     }
 
-    // Runs the action and closes each modal box it opens; gives "caption|text" of each (mono's MessageBox).
-    public static List<string> Dialogs(Action action)
+    // Runs the action and closes each modal box it opens, after calling whileShown; gives "caption|text"
+    // of each (mono's MessageBox).
+    public static List<string> Dialogs(Action action, Action whileShown = null)
     {
         var seen = new List<string>();
         var closer = new Timer { Interval = 100 };
@@ -47,6 +48,8 @@ static class FormDriver
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
             {
+                if (whileShown != null)
+                    whileShown();
                 var text = box.GetType().GetField("msgbox_text", Private);
                 seen.Add(box.Text + "|" + (text == null ? "" : text.GetValue(box)));
                 box.Close();

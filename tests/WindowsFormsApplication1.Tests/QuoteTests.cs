@@ -59,8 +59,8 @@ public class QuoteTests : IDisposable
         Type("rtbxPriceIn", "10");
         Type("rtbxDealQuIn", "1000");
         Tick(form, "timer1");
-        Assert.Equal(11, double.Parse(Text("rtbxUplock")), 6);
-        Assert.Equal(9, double.Parse(Text("rtbxDownLock")), 6);
+        Assert.Equal(10.945, double.Parse(Text("rtbxUplock")), 6);
+        Assert.Equal(8.955, double.Parse(Text("rtbxDownLock")), 6);
         Assert.Equal("120.00", Text("rtbxEarnForNow"));
         Assert.Equal("10120.00", Text("rtbxSold"));
     }
@@ -71,9 +71,20 @@ public class QuoteTests : IDisposable
         Type("rtbxStockCode", "300750");
         Assert.Equal("宁德时代", Text("labSt0"));
         Assert.Equal("深创业板", Text("labStockFamily"));
+        Type("rtbxStockCode", "000002");
+        Assert.Equal("万科Ａ", Text("labSt0"));
 
         Type("rtbxStockCode", "");
         Assert.Equal(new[] { "|未找该代码的股票" }, Dialogs(() => Type("rtbxStockCode", "600999")));
+
+        // The one-second refresh waits while the box is up, so it stacks no second box behind it.
+        Type("rtbxStockCode", "");
+        var refresh = Get<Timer>(form, "timer2");
+        refresh.Start();
+        bool refreshBehindTheBox = true;
+        Dialogs(() => Type("rtbxStockCode", "600999"), () => refreshBehindTheBox = refresh.Enabled);
+        Assert.False(refreshBehindTheBox);
+        Assert.True(refresh.Enabled);
     }
 
     [Fact]
@@ -99,5 +110,10 @@ public class QuoteTests : IDisposable
         Assert.Single(boxes);
         Assert.StartsWith("Error|", boxes[0]);
         Assert.True(Get<Timer>(form, "timer2").Enabled);
+
+        // A quote that can't be downloaded shows the same box.
+        boxes = Dialogs(() => Type("rtbxStockCode", "600000"));
+        Assert.Single(boxes);
+        Assert.StartsWith("Error|", boxes[0]);
     }
 }
