@@ -167,7 +167,7 @@ namespace WindowsFormsApplication1
 
         private void rtbxDealQuOut_TextChanged(object sender, EventArgs e)
         {
-            dealQuS = Convert.ToInt32(rtbxDealQuOut.Text);
+            int.TryParse(rtbxDealQuOut.Text, out dealQuS);
             // This mirrors back into the buy quantity box, which keeps both quantities equal.
             rtbxDealQuIn.Text = rtbxDealQuOut.Text;
         }
@@ -384,10 +384,12 @@ namespace WindowsFormsApplication1
                 // GetFile. Loading from an in-memory copy keeps the file free to be overwritten on
                 // the next tick, which Image.FromFile would keep locked.
                 webClient1.DownloadFile(urlOfRealTimeImage, "realTime.tmp");
-                GetFile("realTime.tmp");
+                if (pictureBox1.Image != null)
+                    pictureBox1.Image.Dispose();
                 pictureBox1.Image = GetFile("realTime.tmp");
                 webClient1.DownloadFile(urlOfKlineData, "KlineData.tmp");
-                GetFile("KlineData.tmp");
+                if (pictureBox2.Image != null)
+                    pictureBox2.Image.Dispose();
                 pictureBox2.Image = GetFile("KlineData.tmp");
             }
             catch (WebException ex)
@@ -406,7 +408,8 @@ namespace WindowsFormsApplication1
 
             this.pictureBox1.Image = null;
 
-            t.Dispose();
+            if (t != null)
+                t.Dispose();
 
 
         }
@@ -532,13 +535,16 @@ namespace WindowsFormsApplication1
 
         private void rtbxEarnForNow_TextChanged(object sender, EventArgs e)
         {
-            if (Convert.ToDouble(rtbxEarnForNow.Text) > 0)
+            // The timer writes 代码不完整 here while the code is short; that text keeps its colour.
+            double earnForNow;
+            double.TryParse(rtbxEarnForNow.Text, out earnForNow);
+            if (earnForNow > 0)
             {
                 rtbxEarnForNow.SelectAll();
                 rtbxEarnForNow.SelectionColor = System.Drawing.Color.Red;
 
             }
-            if (Convert.ToDouble(rtbxEarnForNow.Text) < 0)
+            if (earnForNow < 0)
             {
                 rtbxEarnForNow.SelectAll();
                 rtbxEarnForNow.SelectionColor = System.Drawing.Color.Green;
