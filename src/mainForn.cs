@@ -243,7 +243,7 @@ namespace WindowsFormsApplication1
         }
         private void tbxDealQuCheck(object sender, KeyPressEventArgs e)
         {
-            int Key = (int)e.KeyChar;
+            int Key = e.KeyChar;
             // Quantities take digits only, with backspace (8) allowed and no decimal point.
             if (!((Key >= 48 && Key <= 57) || Key == 8))
                 e.Handled = true;
@@ -271,7 +271,6 @@ namespace WindowsFormsApplication1
 
         private string checkForCodeExist(string stockCode)
         {
-            string sResult = "";
             string sTemp = "";
             if (rtbxStockCode.Text.Length == 6)
             {
@@ -306,16 +305,14 @@ namespace WindowsFormsApplication1
             }
             // The result is the market prefix followed by the six-digit code, which is the form
             // used in the quote and chart URLs.
-            sResult = sTemp + rtbxStockCode.Text;
-            return sResult;
+            return sTemp + rtbxStockCode.Text;
         }
         private string downLoadStockData()
         {
             WebClient wbClint = new WebClient();
             string stockCode = checkForCodeExist(rtbxStockCode.Text);
             /*http://hq.sinajs.cn/list=sz000010*/
-            string downLoadUrlC = "http://hq.sinajs.cn/list=" + stockCode;
-            string downLoadUrl = downLoadUrlC;
+            string downLoadUrl = "http://hq.sinajs.cn/list=" + stockCode;
             string datastream = "";
             try
             {
@@ -427,9 +424,7 @@ namespace WindowsFormsApplication1
                 byte[] bt = new byte[fs.Length];
                 fs.Read(bt, 0, bt.Length);
 
-                MemoryStream ms = new MemoryStream(bt);
-
-                return ms;
+                return new MemoryStream(bt);
             }
 
         }
