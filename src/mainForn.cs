@@ -309,14 +309,14 @@ namespace WindowsFormsApplication1
         }
         private string downLoadStockData()
         {
-            WebClient wbClint = new WebClient();
+            WebClient webClient = new WebClient();
             string stockCode = checkForCodeExist(rtbxStockCode.Text);
             /*http://hq.sinajs.cn/list=sz000010*/
             string downLoadUrl = "http://hq.sinajs.cn/list=" + stockCode;
             string datastream = "";
             try
             {
-                datastream = wbClint.DownloadString(downLoadUrl);
+                datastream = webClient.DownloadString(downLoadUrl);
             }
             catch (WebException ex)
             {
