@@ -448,42 +448,42 @@ namespace WindowsFormsApplication1
         {
             // The reply is split on commas, and each index below is read as a fixed field
             // position.
-            string[] listName = DataInString.Split(',');
+            string[] quoteFields = DataInString.Split(',');
 
-            lastClosePrice = Convert.ToDouble(listName[2]);
-            priceNow = Convert.ToDouble(listName[3]);
+            lastClosePrice = Convert.ToDouble(quoteFields[2]);
+            priceNow = Convert.ToDouble(quoteFields[3]);
             // The display name is taken from a fixed offset within the first field, at most 4 characters.
-            labSt0.Text = listName[0].Substring(21, Math.Min(4, listName[0].Length - 21));
-            labSt1.Text = "今日开盘:" + listName[1];
-            labSt2.Text = "昨日收盘:" + listName[2];
-            labSt3.Text = "当前价格:" + listName[3];
-            labSt4.Text = "今日最高:" + listName[4];
-            labSt5.Text = "今日最低:" + listName[5];
-            labSt6.Text = "竞买:" + listName[6]+ "元";
-            labSt7.Text = "竞卖:" + listName[7]+ "元";
-            labSt8.Text = "成交数量:" + (Convert.ToDouble(listName[8]) / 100).ToString("F2") + "手";
-            labSt9.Text = "成交金额:" + (Convert.ToDouble(listName[9]) / 10000).ToString("F2") + "万元";
-            labSt10.Text = (Convert.ToDouble(listName[10]) / 100).ToString("F2") + "手";
-            labSt11.Text = "买一:" + listName[11];
-            labSt12.Text = (Convert.ToDouble(listName[12]) / 100).ToString("F2") + "手";
-            labSt13.Text = "买二:" + listName[13];
-            labSt14.Text = (Convert.ToDouble(listName[14]) / 100).ToString("F2") + "手";
-            labSt15.Text = "买三:" + listName[15];
-            labSt16.Text = (Convert.ToDouble(listName[16]) / 100).ToString("F2") + "手";
-            labSt17.Text = "买四:" + listName[17];
-            labSt18.Text = (Convert.ToDouble(listName[18]) / 100).ToString("F2") + "手";
-            labSt19.Text = "买五:" + listName[19];
-            labSt20.Text = (Convert.ToDouble(listName[20]) / 100).ToString("F2") + "手";
-            labSt21.Text = "卖一:" + listName[21];
-            labSt22.Text = (Convert.ToDouble(listName[22]) / 100).ToString("F2") + "手";
-            labSt23.Text = "卖二:" + listName[23];
-            labSt24.Text = (Convert.ToDouble(listName[24]) / 100).ToString("F2") + "手";
-            labSt25.Text = "卖三:" + listName[25];
-            labSt26.Text = (Convert.ToDouble(listName[26]) / 100).ToString("F2") + "手";
-            labSt27.Text = "卖四:" + listName[27];
-            labSt28.Text = (Convert.ToDouble(listName[28]) / 100).ToString("F2") + "手";
-            labSt29.Text = "卖五" + listName[29];
-            labSt30.Text = listName[30] + "日" + listName[31];
+            labSt0.Text = quoteFields[0].Substring(21, Math.Min(4, quoteFields[0].Length - 21));
+            labSt1.Text = "今日开盘:" + quoteFields[1];
+            labSt2.Text = "昨日收盘:" + quoteFields[2];
+            labSt3.Text = "当前价格:" + quoteFields[3];
+            labSt4.Text = "今日最高:" + quoteFields[4];
+            labSt5.Text = "今日最低:" + quoteFields[5];
+            labSt6.Text = "竞买:" + quoteFields[6]+ "元";
+            labSt7.Text = "竞卖:" + quoteFields[7]+ "元";
+            labSt8.Text = "成交数量:" + (Convert.ToDouble(quoteFields[8]) / 100).ToString("F2") + "手";
+            labSt9.Text = "成交金额:" + (Convert.ToDouble(quoteFields[9]) / 10000).ToString("F2") + "万元";
+            labSt10.Text = (Convert.ToDouble(quoteFields[10]) / 100).ToString("F2") + "手";
+            labSt11.Text = "买一:" + quoteFields[11];
+            labSt12.Text = (Convert.ToDouble(quoteFields[12]) / 100).ToString("F2") + "手";
+            labSt13.Text = "买二:" + quoteFields[13];
+            labSt14.Text = (Convert.ToDouble(quoteFields[14]) / 100).ToString("F2") + "手";
+            labSt15.Text = "买三:" + quoteFields[15];
+            labSt16.Text = (Convert.ToDouble(quoteFields[16]) / 100).ToString("F2") + "手";
+            labSt17.Text = "买四:" + quoteFields[17];
+            labSt18.Text = (Convert.ToDouble(quoteFields[18]) / 100).ToString("F2") + "手";
+            labSt19.Text = "买五:" + quoteFields[19];
+            labSt20.Text = (Convert.ToDouble(quoteFields[20]) / 100).ToString("F2") + "手";
+            labSt21.Text = "卖一:" + quoteFields[21];
+            labSt22.Text = (Convert.ToDouble(quoteFields[22]) / 100).ToString("F2") + "手";
+            labSt23.Text = "卖二:" + quoteFields[23];
+            labSt24.Text = (Convert.ToDouble(quoteFields[24]) / 100).ToString("F2") + "手";
+            labSt25.Text = "卖三:" + quoteFields[25];
+            labSt26.Text = (Convert.ToDouble(quoteFields[26]) / 100).ToString("F2") + "手";
+            labSt27.Text = "卖四:" + quoteFields[27];
+            labSt28.Text = (Convert.ToDouble(quoteFields[28]) / 100).ToString("F2") + "手";
+            labSt29.Text = "卖五" + quoteFields[29];
+            labSt30.Text = quoteFields[30] + "日" + quoteFields[31];
 
 
         }
