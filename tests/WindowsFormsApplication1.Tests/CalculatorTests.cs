@@ -36,7 +36,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J1_StartShowsWindowWithIconTabsAndQuotePanel()
+    public void StartShowsWindowWithIconTabsAndQuotePanel()
     {
         Assert.True(form.Visible);
         Assert.Equal("计算器", form.Text);
@@ -50,7 +50,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J2_BuyAndSellGiveProfitInColourTotalsAndMirroredQuantity()
+    public void BuyAndSellGiveProfitInColourTotalsAndMirroredQuantity()
     {
         Buy("10", "1000");
         Box("rtbxPriceOut").Text = "10.5";
@@ -69,7 +69,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J2_BadEntryShowsErrorAndClearsTheBox()
+    public void BadEntryShowsErrorAndClearsTheBox()
     {
         var boxes = Dialogs(() => Box("rtbxPriceIn").Text = "1x");
         Assert.Equal(new[] { "|输入错误" }, boxes);
@@ -77,7 +77,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J2_KeyFiltersRefuseLettersAndDotInQuantity()
+    public void KeyFiltersRefuseLettersAndDotInQuantity()
     {
         foreach (var name in new[] { "rtbxPriceIn", "rtbxPriceOut", "rtbxUplock", "rtbxDownLock" })
         {
@@ -92,7 +92,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J3_LimitPricesGiveProfitAndLoss()
+    public void LimitPricesGiveProfitAndLoss()
     {
         Buy("10", "1000");
         Box("rtbxUplock").Text = "11";
@@ -103,7 +103,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J4_AddingSharesAveragesTheCostAndLocksTheTrimBoxes()
+    public void AddingSharesAveragesTheCostAndLocksTheTrimBoxes()
     {
         Box("rtbxCostNow").Text = "10";
         Box("rtbxHoldingNow").Text = "1000";
@@ -122,7 +122,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J5_TrimmingSharesRecostsWhatIsLeftAndLocksTheAddBoxes()
+    public void TrimmingSharesRecostsWhatIsLeftAndLocksTheAddBoxes()
     {
         Box("rtbxCostNow").Text = "10";
         Box("rtbxHoldingNow").Text = "1000";
@@ -136,7 +136,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J8_WindowSizeButtonsSwitchBetweenTheThreeWidths()
+    public void WindowSizeButtonsSwitchBetweenTheThreeWidths()
     {
         var quotePanelButton = Get<Button>(form, "btnChangeWindowSize");
         var calculatorButton = Get<Button>(form, "btnHideMore");
@@ -152,7 +152,7 @@ public class CalculatorTests : IDisposable
     }
 
     [Fact]
-    public void J9_HelpButtonOpensTheAboutBoxAndItsButtonClosesIt()
+    public void HelpButtonOpensTheAboutBoxAndItsButtonClosesIt()
     {
         Get<Button>(form, "btnAbout").PerformClick();
         var about = Application.OpenForms.OfType<AboutBox1>().Single();

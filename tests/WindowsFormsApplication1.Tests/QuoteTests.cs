@@ -42,7 +42,7 @@ public class QuoteTests : IDisposable
     }
 
     [Fact]
-    public void J6_CodeLoadsTheQuoteAndTheLimitsAndProfitFollowIt()
+    public void CodeLoadsTheQuoteAndTheLimitsAndProfitFollowIt()
     {
         Type("rtbxStockCode", "600000");
         Assert.Equal("浦发银行", Text("labSt0"));
@@ -66,7 +66,7 @@ public class QuoteTests : IDisposable
     }
 
     [Fact]
-    public void J6_BoardFollowsTheCodeAndAnUnknownCodeIsReported()
+    public void BoardFollowsTheCodeAndAnUnknownCodeIsReported()
     {
         Type("rtbxStockCode", "300750");
         Assert.Equal("宁德时代", Text("labSt0"));
@@ -88,7 +88,7 @@ public class QuoteTests : IDisposable
     }
 
     [Fact]
-    public void J7_ChartsFollowTheChosenIndexAndPeriod()
+    public void ChartsFollowTheChosenIndexAndPeriod()
     {
         Tick(form, "timer2");
         Assert.NotNull(Get<PictureBox>(form, "pictureBox1").Image);
@@ -103,7 +103,7 @@ public class QuoteTests : IDisposable
     }
 
     [Fact]
-    public void J7_FailedDownloadShowsTheErrorBoxAndTheRefreshGoesOn()
+    public void FailedDownloadShowsTheErrorBoxAndTheRefreshGoesOn()
     {
         server.Stop();
         var boxes = Dialogs(() => Tick(form, "timer2"));
